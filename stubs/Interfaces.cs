@@ -1,6 +1,5 @@
 // Stand-in for the web screen runtime, which is not available here: the types that the
 // screen-extension classes implement and pass around, with the members they use.
-using System;
 using System.Xml;
 using Ramco.VW.RT.Web.Controls;
 using Ramco.VW.RT.Web.Core;
