@@ -2535,7 +2535,7 @@ namespace trnvwintra_
                 // exception, not in the message list.
                 oMsg.AddMessage(sErrNumber, sErrMessage, sMethod , string.Empty , "5");
             }
-            catch (Exception ex)
+            catch (Exception)
             {
             }
         }
